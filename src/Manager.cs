@@ -1787,7 +1787,7 @@ public class Manager : MonoBehaviour
                         error7.text = "liseecn";
                         campo1.text = "l";
                         campo2.text = "i";
-                        campo3.text = string.Empty;
+                        campo3.text = "s";
                         campo4.text = "e";
                         campo5.text = "e";
                         campo6.text = string.Empty;
@@ -2187,7 +2187,6 @@ public class Manager : MonoBehaviour
                     if (campo1.text == "b" && campo2.text == "u" && campo3.text == "s" && campo4.text == "r" && campo5.text == "h"
                                         && Input.GetKeyDown(KeyCode.Return))
                     {
-                        botonPincelENG.SetActive(false);
                         botonTiempoENG.SetActive(true);
                         combinaciones = 3;
                         campo1.text = string.Empty;
