@@ -106,13 +106,13 @@ public class Partida
         {
             salida((objeto.Value.activeSelf ? "shown: " : "hidden: ") + objeto.Key);
         }
-        if (Cajas() != cajas)
+        if (Cajas() is string cajasAhora && cajasAhora != cajas)
         {
-            salida("boxes: " + Cajas());
+            salida("boxes: " + cajasAhora);
         }
-        if (Errores() != lista)
+        if (Errores() is string listaAhora && listaAhora != lista)
         {
-            salida("wrong guesses: " + Errores());
+            salida("wrong guesses: " + listaAhora);
         }
         if (SceneManager.sceneToLoad != null)
         {
