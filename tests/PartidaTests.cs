@@ -67,10 +67,12 @@ public class PartidaTests
         Assert.Contains("sound: ganar", salida);
         Assert.DoesNotContain(salida, l => l.StartsWith("error"));
 
+        // Neither a later Return nor the countdown, now stopped, changes anything.
         salida.Clear();
-        Jugar("");
+        Jugar("", "espera 190");
         Assert.Equal(5, partida.manager.combinaciones);
         Assert.Empty(salida);
+        Assert.False(partida.terminada);
     }
 
     [Theory]
