@@ -39,7 +39,6 @@ public class Partida
     InputField[] campos;
     ManagerScene managerScene;
     Cuaderno cuaderno;
-    GameObject misil;
     List<MonoBehaviour> scripts, sinIniciar;
     Text[] errores;
     float cargada;
@@ -89,7 +88,7 @@ public class Partida
             Llamar(script, "Update");
         }
         // misil's animation runs only while misil is shown.
-        while (misil != null && misil.activeSelf && siguienteEvento < cuentaAtras.Length
+        while (manager != null && manager.misil.activeSelf && siguienteEvento < cuentaAtras.Length
             && Time.time - cargada >= cuentaAtras[siguienteEvento].segundo)
         {
             string metodo = cuentaAtras[siguienteEvento++].metodo;
@@ -195,7 +194,6 @@ public class Partida
         letras = null;
         campos = null;
         errores = null;
-        misil = null;
         salida("scene: " + nombre);
         if (nombre == "Menu")
         {
@@ -210,7 +208,6 @@ public class Partida
             errores = Campos<Text>("error");
             Objeto("Cuaderno");
             cuaderno = Montar(new Cuaderno { interr = manager.interrogacion });
-            misil = manager.misil;
             Montar(new audiosLondon());
             Montar(new ciudadDestruida());
         }
