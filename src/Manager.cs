@@ -2205,11 +2205,11 @@ public class Manager : MonoBehaviour
                         && Input.GetKeyDown(KeyCode.Return))
                     {
                         error1.text = "bushr";
-                        campo1.text = string.Empty;
+                        campo1.text = "b";
                         campo2.text = "u";
-                        campo3.text = string.Empty;
+                        campo3.text = "s";
                         campo4.text = string.Empty;
-                        campo5.text = "r";
+                        campo5.text = string.Empty;
                         interrogacion.SetActive(true);
                         write.Play();
                     }
@@ -2229,11 +2229,11 @@ public class Manager : MonoBehaviour
                         && Input.GetKeyDown(KeyCode.Return))
                     {
                         error3.text = "buhsr";
-                        campo1.text = string.Empty;
+                        campo1.text = "b";
                         campo2.text = "u";
                         campo3.text = string.Empty;
                         campo4.text = string.Empty;
-                        campo5.text = "r";
+                        campo5.text = string.Empty;
                         interrogacion.SetActive(true);
                         write.Play();
                     }
@@ -2241,10 +2241,10 @@ public class Manager : MonoBehaviour
                         && Input.GetKeyDown(KeyCode.Return))
                     {
                         error4.text = "buhrs";
-                        campo1.text = string.Empty;
+                        campo1.text = "b";
                         campo2.text = "u";
                         campo3.text = string.Empty;
-                        campo4.text = string.Empty;
+                        campo4.text = "r";
                         campo5.text = string.Empty;
                         interrogacion.SetActive(true);
                         write.Play();
@@ -2253,7 +2253,7 @@ public class Manager : MonoBehaviour
                         && Input.GetKeyDown(KeyCode.Return))
                     {
                         error5.text = "burhs";
-                        campo1.text = string.Empty;
+                        campo1.text = "b";
                         campo2.text = "u";
                         campo3.text = string.Empty;
                         campo4.text = string.Empty;
@@ -2265,11 +2265,11 @@ public class Manager : MonoBehaviour
                         && Input.GetKeyDown(KeyCode.Return))
                     {
                         error12.text = "bursh";
-                        campo1.text = string.Empty;
+                        campo1.text = "b";
                         campo2.text = "u";
                         campo3.text = string.Empty;
                         campo4.text = string.Empty;
-                        campo5.text = string.Empty;
+                        campo5.text = "h";
                         interrogacion.SetActive(true);
                         write.Play();
                     }
@@ -2282,8 +2282,8 @@ public class Manager : MonoBehaviour
                         campo1.text = string.Empty;
                         campo2.text = "u";
                         campo3.text = string.Empty;
-                        campo4.text = string.Empty;
-                        campo5.text = string.Empty;
+                        campo4.text = "r";
+                        campo5.text = "h";
                         interrogacion.SetActive(true);
                         write.Play();
                     }
@@ -2295,7 +2295,7 @@ public class Manager : MonoBehaviour
                         campo2.text = "u";
                         campo3.text = string.Empty;
                         campo4.text = string.Empty;
-                        campo5.text = "r";
+                        campo5.text = string.Empty;
                         interrogacion.SetActive(true);
                         write.Play();
                     }
@@ -2306,8 +2306,8 @@ public class Manager : MonoBehaviour
                         campo1.text = string.Empty;
                         campo2.text = "u";
                         campo3.text = string.Empty;
-                        campo4.text = "b";
-                        campo5.text = "r";
+                        campo4.text = string.Empty;
+                        campo5.text = string.Empty;
                         interrogacion.SetActive(true);
                         write.Play();
                     }
@@ -2318,7 +2318,7 @@ public class Manager : MonoBehaviour
                         campo1.text = string.Empty;
                         campo2.text = "u";
                         campo3.text = string.Empty;
-                        campo4.text = string.Empty;
+                        campo4.text = "r";
                         campo5.text = string.Empty;
                         interrogacion.SetActive(true);
                         write.Play();
@@ -2342,8 +2342,8 @@ public class Manager : MonoBehaviour
                         campo1.text = string.Empty;
                         campo2.text = "u";
                         campo3.text = string.Empty;
-                        campo4.text = "b";
-                        campo5.text = string.Empty;
+                        campo4.text = string.Empty;
+                        campo5.text = "h";
                         interrogacion.SetActive(true);
                         write.Play();
                     }
@@ -2355,7 +2355,7 @@ public class Manager : MonoBehaviour
                         error13.text = "rushb";
                         campo1.text = string.Empty;
                         campo2.text = "u";
-                        campo3.text = string.Empty;
+                        campo3.text = "s";
                         campo4.text = string.Empty;
                         campo5.text = string.Empty;
                         interrogacion.SetActive(true);
@@ -2368,8 +2368,8 @@ public class Manager : MonoBehaviour
                         campo1.text = string.Empty;
                         campo2.text = "u";
                         campo3.text = "s";
-                        campo4.text = "b";
-                        campo5.text = string.Empty;
+                        campo4.text = string.Empty;
+                        campo5.text = "h";
                         interrogacion.SetActive(true);
                         write.Play();
                     }
@@ -2381,7 +2381,7 @@ public class Manager : MonoBehaviour
                         campo2.text = "u";
                         campo3.text = string.Empty;
                         campo4.text = string.Empty;
-                        campo5.text = string.Empty;
+                        campo5.text = "h";
                         interrogacion.SetActive(true);
                         write.Play();
                     }
@@ -2404,7 +2404,7 @@ public class Manager : MonoBehaviour
                         campo1.text = string.Empty;
                         campo2.text = "u";
                         campo3.text = string.Empty;
-                        campo4.text = "b";
+                        campo4.text = string.Empty;
                         campo5.text = string.Empty;
                         interrogacion.SetActive(true);
                         write.Play();
@@ -2429,8 +2429,8 @@ public class Manager : MonoBehaviour
                         error19.text = "husrb";
                         campo1.text = string.Empty;
                         campo2.text = "u";
-                        campo3.text = string.Empty;
-                        campo4.text = string.Empty;
+                        campo3.text = "s";
+                        campo4.text = "r";
                         campo5.text = string.Empty;
                         interrogacion.SetActive(true);
                         write.Play();
@@ -2443,7 +2443,7 @@ public class Manager : MonoBehaviour
                         campo2.text = "u";
                         campo3.text = string.Empty;
                         campo4.text = string.Empty;
-                        campo5.text = "r";
+                        campo5.text = string.Empty;
                         interrogacion.SetActive(true);
                         write.Play();
                     }
@@ -2451,10 +2451,10 @@ public class Manager : MonoBehaviour
                         && Input.GetKeyDown(KeyCode.Return))
                     {
                         error21.text = "hubrs";
-                        campo1.text = "h";
+                        campo1.text = string.Empty;
                         campo2.text = "u";
                         campo3.text = string.Empty;
-                        campo4.text = string.Empty;
+                        campo4.text = "r";
                         campo5.text = string.Empty;
                         interrogacion.SetActive(true);
                         write.Play();
@@ -2463,10 +2463,10 @@ public class Manager : MonoBehaviour
                         && Input.GetKeyDown(KeyCode.Return))
                     {
                         error22.text = "hurbs";
-                        campo1.text = "h";
+                        campo1.text = string.Empty;
                         campo2.text = "u";
                         campo3.text = string.Empty;
-                        campo4.text = "b";
+                        campo4.text = string.Empty;
                         campo5.text = string.Empty;
                         interrogacion.SetActive(true);
                         write.Play();
@@ -2475,7 +2475,7 @@ public class Manager : MonoBehaviour
                         && Input.GetKeyDown(KeyCode.Return))
                     {
                         error23.text = "hursb";
-                        campo1.text = "h";
+                        campo1.text = string.Empty;
                         campo2.text = "u";
                         campo3.text = string.Empty;
                         campo4.text = string.Empty;
