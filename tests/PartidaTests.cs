@@ -15,14 +15,13 @@ public class PartidaTests
     readonly List<string> salida = new List<string>();
     Partida partida;
 
-    Partida Jugar(params string[] lineas)
+    void Jugar(params string[] lineas)
     {
         partida ??= new Partida(salida.Add);
         foreach (string linea in lineas)
         {
             partida.Linea(linea);
         }
-        return partida;
     }
 
     static readonly string[] rondaEspanol = { "silencio", "oslenici", "aguja", "ujaga", "pincel", "clipen", "tiempo", "imtepo", "sombra", "marbos" };
